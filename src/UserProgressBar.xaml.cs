@@ -12,7 +12,7 @@ namespace PC_Cleaner
 
         internal int Value
         {
-            get { return (int)defProgresBar.Value; }
+            get { return (int)progressBar.Value; }
             set
             {
                 // Integer division buckets the score by 20s: 45 gives 2, so medium. Values under
@@ -20,33 +20,33 @@ namespace PC_Cleaner
                 switch (value / 20)
                 {
                     case 1:
-                        Dispatcher.BeginInvoke(new ThreadStart(() => defTextBox.Text = Properties.Resources.speedLossLow));
+                        Dispatcher.BeginInvoke(new ThreadStart(() => captionText.Text = Properties.Resources.speedLossLow));
                         break;
                     case 2:
-                        Dispatcher.BeginInvoke(new ThreadStart(() => defTextBox.Text = Properties.Resources.speedLossMedium));
+                        Dispatcher.BeginInvoke(new ThreadStart(() => captionText.Text = Properties.Resources.speedLossMedium));
                         break;
                     case 3:
-                        Dispatcher.BeginInvoke(new ThreadStart(() => defTextBox.Text = Properties.Resources.speedLossSerious));
+                        Dispatcher.BeginInvoke(new ThreadStart(() => captionText.Text = Properties.Resources.speedLossSerious));
                         break;
                     case 4:
-                        Dispatcher.BeginInvoke(new ThreadStart(() => defTextBox.Text = Properties.Resources.speedLossDangerous));
+                        Dispatcher.BeginInvoke(new ThreadStart(() => captionText.Text = Properties.Resources.speedLossDangerous));
                         break;
                     default:
                         // Any score of 100 or more lands here, since there is no case for 5 and
                         // above.
                         if ((value / 20) >= 5)
-                            Dispatcher.BeginInvoke(new ThreadStart(() => defTextBox.Text = Properties.Resources.speedLossCritical));
+                            Dispatcher.BeginInvoke(new ThreadStart(() => captionText.Text = Properties.Resources.speedLossCritical));
                         break;
                 }
                 // This is set directly while the captions are queued, so the setter must run on
                 // the interface thread.
-                defProgresBar.Value = value;
+                progressBar.Value = value;
             }
         }
         internal string Text
         {
-            get { return defTextBox.Text; }
-            set { defTextBox.Text = value; }
+            get { return captionText.Text; }
+            set { captionText.Text = value; }
         }
     }
 }
